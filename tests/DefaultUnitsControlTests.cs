@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DalleRex.DataBase;
 using Xunit;
 
 namespace DalleRex.DataBase.Tests
